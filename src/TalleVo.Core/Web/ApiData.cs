@@ -14,6 +14,7 @@ public record PrivateBetaRequest
 {
     public string password { get; set; } = string.Empty;
 }
+public record PrivateBetaResponse;
 public record ApiResponse<T>
 {
     public bool ok => error is null;
@@ -137,6 +138,7 @@ public record UpdatePostMessage : DeletePostMessage
     public PostBody body { get; set; }
 }
 public record NewPostMessage : UpdatePostMessage;
+public record PostBody;
 
 [JsonSerializable(typeof(LoginRequest))]
 [JsonSerializable(typeof(PrivateBetaRequest))]

@@ -1,0 +1,6 @@
+namespace TalleVo.Core.Provider;
+
+public record FormsResponse
+{
+    public record SurveyDTO;
+}

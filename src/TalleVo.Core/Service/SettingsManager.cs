@@ -1,0 +1,4 @@
+namespace TalleVo.Service.SettingsManager;
+
+public record SettingsRoot;
+public record LocalBellRoot;
